@@ -1,0 +1,11 @@
+using System;
+
+namespace TalleTo.TelmeNia.Entities
+{
+    [Serializable()]
+    [System.CLSCompliant(true)]
+    public class SystemUser : SystemUserBase
+    {
+        public SystemUser() : base() { }
+    }
+}
