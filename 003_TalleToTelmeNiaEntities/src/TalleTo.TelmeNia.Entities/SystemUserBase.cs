@@ -3460,7 +3460,7 @@ namespace TalleTo.TelmeNia.Entities
 		
 		public virtual int CompareTo(object obj) 
 		{
-			throw new NotImplementedException();
+			return this.SystemUserId.CompareTo(((SystemUserBase)obj).SystemUserId);
 		}
         #endregion
 		
