@@ -26,6 +26,9 @@ namespace TalleTo.TelmeNia.Entities
 			set { _site = value; }
 		}
 
+		[NonSerialized]
+		private System.EventHandler h;
+
 		///<summary>
 		/// Dispose event of dynamic entity.
 		///</summary>

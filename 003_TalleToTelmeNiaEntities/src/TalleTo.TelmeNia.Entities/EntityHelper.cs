@@ -43,7 +43,7 @@ namespace TalleTo.TelmeNia.Entities
 			{
 				foreach(FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
-					if(!field.IsNotSerialized)
+					if((field.Attributes & FieldAttributes.NotSerialized) == 0)
 						field.SetValue(copy, CopyOf(field.GetValue(source), copies));
 				}
 			}

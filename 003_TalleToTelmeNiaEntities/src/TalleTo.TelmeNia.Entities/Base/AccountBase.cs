@@ -260,6 +260,14 @@ namespace  TalleTo.TelmeNia.Entities
 				return Equals(this, toObject);
 			}
 
+			/// <summary>
+			///  Compares this instance of Account to another by AccountId
+			/// </summary>
+			public virtual int CompareTo(object obj)
+			{
+				return this.AccountId.CompareTo(((AccountBase)obj).AccountId);
+			}
+
 #endregion
 
 	}		

@@ -962,6 +962,8 @@ namespace TalleTo.TelmeNia.Entities
 
 		#region CancelAddNew Event
 		public event CancelAddNewEventHandler CancelAddNew;
+
+		public delegate void CancelAddNewEventHandler(object sender, EventArgs e);
 		
 		public void OnCancelAddNew()
 		{

@@ -173,7 +173,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@AccountId", WhClause.Replace("AccountId", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("AccountCategoryCode")) 
+				if (WhClause.Trim().StartsWith("AccountCategoryCode") && !WhClause.Trim().StartsWith("AccountCategoryCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@AccountCategoryCode", WhClause.Replace("AccountCategoryCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -183,17 +183,17 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@AccountCategoryCodeName", WhClause.Replace("AccountCategoryCodeName", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("TerritoryId")) 
+				if (WhClause.Trim().StartsWith("TerritoryId") && !WhClause.Trim().StartsWith("TerritoryIdName")) 
 				{
 					database.SetParameterValue(dbCommand, "@TerritoryId", WhClause.Replace("TerritoryId", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("DefaultPriceLevelId")) 
+				if (WhClause.Trim().StartsWith("DefaultPriceLevelId") && !WhClause.Trim().StartsWith("DefaultPriceLevelIdName")) 
 				{
 					database.SetParameterValue(dbCommand, "@DefaultPriceLevelId", WhClause.Replace("DefaultPriceLevelId", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("CustomerSizeCode")) 
+				if (WhClause.Trim().StartsWith("CustomerSizeCode") && !WhClause.Trim().StartsWith("CustomerSizeCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@CustomerSizeCode", WhClause.Replace("CustomerSizeCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -203,7 +203,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@CustomerSizeCodeName", WhClause.Replace("CustomerSizeCodeName", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("PreferredContactMethodCode")) 
+				if (WhClause.Trim().StartsWith("PreferredContactMethodCode") && !WhClause.Trim().StartsWith("PreferredContactMethodCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@PreferredContactMethodCode", WhClause.Replace("PreferredContactMethodCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -213,7 +213,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@PreferredContactMethodCodeName", WhClause.Replace("PreferredContactMethodCodeName", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("CustomerTypeCode")) 
+				if (WhClause.Trim().StartsWith("CustomerTypeCode") && !WhClause.Trim().StartsWith("CustomerTypeCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@CustomerTypeCode", WhClause.Replace("CustomerTypeCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -223,7 +223,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@CustomerTypeCodeName", WhClause.Replace("CustomerTypeCodeName", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("AccountRatingCode")) 
+				if (WhClause.Trim().StartsWith("AccountRatingCode") && !WhClause.Trim().StartsWith("AccountRatingCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@AccountRatingCode", WhClause.Replace("AccountRatingCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -233,7 +233,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@AccountRatingCodeName", WhClause.Replace("AccountRatingCodeName", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("IndustryCode")) 
+				if (WhClause.Trim().StartsWith("IndustryCode") && !WhClause.Trim().StartsWith("IndustryCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@IndustryCode", WhClause.Replace("IndustryCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -243,7 +243,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@IndustryCodeName", WhClause.Replace("IndustryCodeName", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("TerritoryCode")) 
+				if (WhClause.Trim().StartsWith("TerritoryCode") && !WhClause.Trim().StartsWith("TerritoryCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@TerritoryCode", WhClause.Replace("TerritoryCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -253,7 +253,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@TerritoryCodeName", WhClause.Replace("TerritoryCodeName", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("AccountClassificationCode")) 
+				if (WhClause.Trim().StartsWith("AccountClassificationCode") && !WhClause.Trim().StartsWith("AccountClassificationCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@AccountClassificationCode", WhClause.Replace("AccountClassificationCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -263,7 +263,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@AccountClassificationCodeName", WhClause.Replace("AccountClassificationCodeName", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("BusinessTypeCode")) 
+				if (WhClause.Trim().StartsWith("BusinessTypeCode") && !WhClause.Trim().StartsWith("BusinessTypeCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@BusinessTypeCode", WhClause.Replace("BusinessTypeCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -273,7 +273,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@BusinessTypeCodeName", WhClause.Replace("BusinessTypeCodeName", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("OwningUser")) 
+				if (WhClause.Trim().StartsWith("OwningUser") && !WhClause.Trim().StartsWith("OwningUserName")) 
 				{
 					database.SetParameterValue(dbCommand, "@OwningUser", WhClause.Replace("OwningUser", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -283,12 +283,12 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@OwningUserName", WhClause.Replace("OwningUserName", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("OriginatingLeadId")) 
+				if (WhClause.Trim().StartsWith("OriginatingLeadId") && !WhClause.Trim().StartsWith("OriginatingLeadIdName")) 
 				{
 					database.SetParameterValue(dbCommand, "@OriginatingLeadId", WhClause.Replace("OriginatingLeadId", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("PaymentTermsCode")) 
+				if (WhClause.Trim().StartsWith("PaymentTermsCode") && !WhClause.Trim().StartsWith("PaymentTermsCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@PaymentTermsCode", WhClause.Replace("PaymentTermsCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -298,7 +298,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@PaymentTermsCodeName", WhClause.Replace("PaymentTermsCodeName", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("ShippingMethodCode")) 
+				if (WhClause.Trim().StartsWith("ShippingMethodCode") && !WhClause.Trim().StartsWith("ShippingMethodCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@ShippingMethodCode", WhClause.Replace("ShippingMethodCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -343,7 +343,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@SIC", WhClause.Replace("SIC", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("OwnershipCode")) 
+				if (WhClause.Trim().StartsWith("OwnershipCode") && !WhClause.Trim().StartsWith("OwnershipCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@OwnershipCode", WhClause.Replace("OwnershipCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -463,7 +463,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@IsPrivate", WhClause.Replace("IsPrivate", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("ParentAccountId")) 
+				if (WhClause.Trim().StartsWith("ParentAccountId") && !WhClause.Trim().StartsWith("ParentAccountIdName")) 
 				{
 					database.SetParameterValue(dbCommand, "@ParentAccountId", WhClause.Replace("ParentAccountId", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -493,7 +493,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@PrimaryContactName", WhClause.Replace("PrimaryContactName", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("Address1_AddressTypeCode")) 
+				if (WhClause.Trim().StartsWith("Address1_AddressTypeCode") && !WhClause.Trim().StartsWith("Address1_AddressTypeCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@Address1_AddressTypeCode", WhClause.Replace("Address1_AddressTypeCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -563,7 +563,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@Address1_UTCOffset", WhClause.Replace("Address1_UTCOffset", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("Address1_FreightTermsCode")) 
+				if (WhClause.Trim().StartsWith("Address1_FreightTermsCode") && !WhClause.Trim().StartsWith("Address1_FreightTermsCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@Address1_FreightTermsCode", WhClause.Replace("Address1_FreightTermsCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -593,7 +593,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@Address1_Longitude", WhClause.Replace("Address1_Longitude", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("Address1_ShippingMethodCode")) 
+				if (WhClause.Trim().StartsWith("Address1_ShippingMethodCode") && !WhClause.Trim().StartsWith("Address1_ShippingMethodCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@Address1_ShippingMethodCode", WhClause.Replace("Address1_ShippingMethodCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -618,7 +618,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@Address1_Fax", WhClause.Replace("Address1_Fax", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("Address2_AddressTypeCode")) 
+				if (WhClause.Trim().StartsWith("Address2_AddressTypeCode") && !WhClause.Trim().StartsWith("Address2_AddressTypeCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@Address2_AddressTypeCode", WhClause.Replace("Address2_AddressTypeCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -688,7 +688,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@Address2_UTCOffset", WhClause.Replace("Address2_UTCOffset", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("Address2_FreightTermsCode")) 
+				if (WhClause.Trim().StartsWith("Address2_FreightTermsCode") && !WhClause.Trim().StartsWith("Address2_FreightTermsCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@Address2_FreightTermsCode", WhClause.Replace("Address2_FreightTermsCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
@@ -718,7 +718,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 					database.SetParameterValue(dbCommand, "@Address2_Longitude", WhClause.Replace("Address2_Longitude", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
 				}
-				if (WhClause.Trim().StartsWith("Address2_ShippingMethodCode")) 
+				if (WhClause.Trim().StartsWith("Address2_ShippingMethodCode") && !WhClause.Trim().StartsWith("Address2_ShippingMethodCodeName")) 
 				{
 					database.SetParameterValue(dbCommand, "@Address2_ShippingMethodCode", WhClause.Replace("Address2_ShippingMethodCode", "").Trim().TrimStart(Equalsep).Trim().Trim(Quotesep));
 					continue;
