@@ -59,9 +59,11 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 			NpgsqlParameter parameter = new NpgsqlParameter();
 			parameter.ParameterName = name;
 			parameter.DbType = dbType;
-			// SQL Server's money: a fixed-point number
+			// SQL Server's money is a fixed-point number, its datetime has no time zone
 			if(dbType == DbType.Currency)
 				parameter.NpgsqlDbType = NpgsqlDbType.Numeric;
+			else if(dbType == DbType.DateTime)
+				parameter.NpgsqlDbType = NpgsqlDbType.Timestamp;
 			command.Parameters.Add(parameter);
 			SetParameterValue(command, name, value);
 		}

@@ -16,6 +16,9 @@ namespace TalleTo.TelmeNia.Entities
 			set { _site = value; }
 		}
 		
+		[NonSerialized]
+		private EventHandler p;
+
 		public event EventHandler Disposed
 		{
 			add { p+=value; }

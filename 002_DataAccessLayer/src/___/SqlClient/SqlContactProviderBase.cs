@@ -8,7 +8,6 @@ using System.Data.SqlTypes;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using xp=Microsoft.Practices.EnterpriseLibrary;
 using xpd=Microsoft.Practices.EnterpriseLibrary.Data;
-using xpda=Microsoft.Practices.EnterpriseLibrary.Data.Assembler;
 
 
 using TalleTo.TelmeNia.DataAccessLayer;

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using TalleTo.Framework;
 using TalleTo.TelmeNia.Entities;
 
 namespace TalleTo.TelmeNia.Entities

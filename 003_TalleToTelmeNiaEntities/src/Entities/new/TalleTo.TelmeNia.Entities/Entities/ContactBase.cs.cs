@@ -10,7 +10,7 @@ namespace TalleTo.TelmeNia.Entities
 	{
 		#region Properties
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_PrimaryContactName
 		{
 			get { return entityData.Address1_PrimaryContactName; }
@@ -31,7 +31,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_Line1
 		{
 			get { return entityData.Address1_Line1; }
@@ -52,7 +52,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_Line2
 		{
 			get { return entityData.Address1_Line2; }
@@ -73,7 +73,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}		
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_Line3
 		{
 			get { return entityData.Address1_Line3; }
@@ -94,7 +94,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_City
 		{
 			get { return entityData.Address1_City; }
@@ -115,7 +115,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_StateOrProvince
 		{
 			get { return entityData.Address1_StateOrProvince; }
@@ -136,7 +136,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}		
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_County
 		{
 			get { return entityData.Address1_County; }
@@ -157,7 +157,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_Country
 		{
 			get { return entityData.Address1_Country; }
@@ -178,7 +178,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_PostOfficeBox
 		{
 			get { return entityData.Address1_PostOfficeBox; }
@@ -199,7 +199,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_PostalCode
 		{
 			get { return entityData.Address1_PostalCode; }
@@ -220,7 +220,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual int? Address1_UTCOffset
 		{
 			get { return entityData.Address1_UTCOffset; }
@@ -241,7 +241,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual int? Address1_FreightTermsCode
 		{
 			get { return entityData.Address1_FreightTermsCode; }
@@ -262,7 +262,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}		
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_FreightTermsCodeName
 		{
 			get { return entityData.Address1_FreightTermsCodeName; }
@@ -283,7 +283,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_UPSZone
 		{
 			get { return entityData.Address1_UPSZone; }
@@ -304,7 +304,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual double? Address1_Latitude
 		{
 			get { return entityData.Address1_Latitude; }
@@ -325,7 +325,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_Telephone1
 		{
 			get { return entityData.Address1_Telephone1; }
@@ -346,7 +346,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual double? Address1_Longitude
 		{
 			get { return entityData.Address1_Longitude; }
@@ -367,7 +367,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual int? Address1_ShippingMethodCode
 		{
 			get { return entityData.Address1_ShippingMethodCode; }
@@ -388,7 +388,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}		
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_ShippingMethodCodeName
 		{
 			get { return entityData.Address1_ShippingMethodCodeName; }
@@ -409,7 +409,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_Telephone2
 		{
 			get { return entityData.Address1_Telephone2; }
@@ -430,7 +430,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_Telephone3
 		{
 			get { return entityData.Address1_Telephone3; }
@@ -451,7 +451,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address1_Fax
 		{
 			get { return entityData.Address1_Fax; }
@@ -472,7 +472,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}						
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual int? Address2_AddressTypeCode
 		{
 			get { return entityData.Address2_AddressTypeCode; }
@@ -493,7 +493,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_AddressTypeCodeName
 		{
 			get { return entityData.Address2_AddressTypeCodeName; }
@@ -514,7 +514,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}		
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_Name
 		{
 			get { return entityData.Address2_Name; }
@@ -535,7 +535,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}		
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_PrimaryContactName
 		{
 			get { return entityData.Address2_PrimaryContactName; }
@@ -556,7 +556,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}		
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_Line1
 		{
 			get { return entityData.Address2_Line1; }
@@ -577,7 +577,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_Line2
 		{
 			get { return entityData.Address2_Line2; }
@@ -598,7 +598,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}		
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_Line3
 		{
 			get { return entityData.Address2_Line3; }
@@ -619,7 +619,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_City
 		{
 			get { return entityData.Address2_City; }
@@ -640,7 +640,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_StateOrProvince
 		{
 			get { return entityData.Address2_StateOrProvince; }
@@ -661,7 +661,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}		
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_County
 		{
 			get { return entityData.Address2_County; }
@@ -682,7 +682,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_Country
 		{
 			get { return entityData.Address2_Country; }
@@ -703,7 +703,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_PostOfficeBox
 		{
 			get { return entityData.Address2_PostOfficeBox; }
@@ -724,7 +724,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_PostalCode
 		{
 			get { return entityData.Address2_PostalCode; }
@@ -745,7 +745,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual int? Address2_UTCOffset
 		{
 			get { return entityData.Address2_UTCOffset; }
@@ -766,7 +766,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual int? Address2_FreightTermsCode
 		{
 			get { return entityData.Address2_FreightTermsCode; }
@@ -787,7 +787,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}		
 		
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_FreightTermsCodeName
 		{
 			get { return entityData.Address2_FreightTermsCodeName; }
@@ -808,7 +808,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual string Address2_UPSZone
 		{
 			get { return entityData.Address2_UPSZone; }
@@ -829,7 +829,7 @@ namespace TalleTo.TelmeNia.Entities
 			}
 		}
 
-		[Bindable, Description("")]
+		[Bindable(true), Description("")]
 		public virtual double? Address2_Latitude
 		{
 			get { return entityData.Address2_Latitude; }

@@ -311,6 +311,9 @@ namespace TalleTo.TelmeNia.Entities
 		#endregion
 
 		#region Convenience Methods
+		[NonSerialized]
+		private CancelAddNewEventHandler n;
+
 		/// <summary>
 		/// The CancelAddNewHander Event is included for Data Provider layer compatibility.
 		/// </summary>
@@ -615,6 +618,14 @@ namespace TalleTo.TelmeNia.Entities
 				return false;
 
 			return Equals(this, toObject);
+		}
+
+		/// <summary>
+		/// Compares the current <see cref="ContactBase"/> to another by ContactId.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			return this.ContactId.CompareTo(((ContactBase)obj).ContactId);
 		}
 		#endregion
 	}
