@@ -5,6 +5,7 @@ using System.Data.Common;
 using System.Diagnostics;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using TalleTo.TelmeNia.Entities;
+using Activity = TalleTo.TelmeNia.Entities.Activity;
 using TalleTo.TelmeNia.DataAccessLayer;
 
 namespace TalleTo.TelmeNia.DataAccessLayer.Bases

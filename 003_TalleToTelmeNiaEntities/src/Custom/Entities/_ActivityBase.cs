@@ -2087,6 +2087,15 @@ namespace TalleTo.TelmeNia.Entities
 
 			return Equals(this, toObject);
 		}
+
+		/// <summary>
+		/// Compares the current object to another Activity by ActivityId.
+		/// </summary>
+		/// <param name="obj">The Activity object to compare with the current object.</param>
+		public virtual int CompareTo(object obj)
+		{
+			return this.ActivityId.CompareTo(((ActivityBase)obj).ActivityId);
+		}
 		/// <summary>
 		/// Determine whether the specified object is equal to the current object.
 		/// </summary>

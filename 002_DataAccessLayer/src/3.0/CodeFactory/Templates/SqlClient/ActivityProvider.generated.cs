@@ -10,7 +10,6 @@ using TalleTo.TelmeNia.DataAccessLayer.Bases;
 using TalleTo.TelmeNia.DataAccessLayer;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Data.Configuration;
 
 #endregion
 
