@@ -35,14 +35,6 @@ namespace TalleTo.TelmeNia.Tests
 			return accounts;
 		}
 
-		private static int[] Ids(TList<Account> accounts)
-		{
-			int[] ids = new int[accounts.Count];
-			for(int i = 0; i < ids.Length; i++)
-				ids[i] = accounts[i].AccountId;
-			return ids;
-		}
-
 		[Fact]
 		public void TheEntityTracksEditsValidatesCopiesAndCompares()
 		{

@@ -35,14 +35,6 @@ namespace TalleTo.TelmeNia.Tests
 			return activities;
 		}
 
-		private static int[] Ids(TList<Activity> activities)
-		{
-			int[] ids = new int[activities.Count];
-			for(int i = 0; i < ids.Length; i++)
-				ids[i] = activities[i].ActivityId;
-			return ids;
-		}
-
 		[Fact]
 		public void TheEntityTracksEditsValidatesCopiesAndCompares()
 		{

@@ -36,14 +36,6 @@ namespace TalleTo.TelmeNia.Tests
 			return contacts;
 		}
 
-		private static int[] Ids(IList<Contact> contacts)
-		{
-			int[] ids = new int[contacts.Count];
-			for(int i = 0; i < ids.Length; i++)
-				ids[i] = contacts[i].ContactId;
-			return ids;
-		}
-
 		[Fact]
 		public void TheEntityTracksEditsValidatesCopiesComparesAndSorts()
 		{

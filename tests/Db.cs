@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using TalleTo.TelmeNia.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using Xunit;
 
@@ -19,6 +21,17 @@ namespace TalleTo.TelmeNia.Tests
 			Assert.False(string.IsNullOrEmpty(ConnectionString), "run the tests through stubs/with-postgres");
 			SqlDatabase database = new SqlDatabase(ConnectionString);
 			database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM " + table));
+		}
+
+		/// <summary>
+		/// The keys (the first column) of the entities, in order.
+		/// </summary>
+		protected static int[] Ids<T>(IList<T> entities) where T : EntityBase
+		{
+			int[] ids = new int[entities.Count];
+			for(int i = 0; i < ids.Length; i++)
+				ids[i] = (int)typeof(T).GetProperty(entities[i].TableColumns[0]).GetValue(entities[i], null);
+			return ids;
 		}
 	}
 }

@@ -167,13 +167,5 @@ namespace TalleTo.TelmeNia.Tests
 			InsertUsers("First");
 			Assert.ThrowsAny<Exception>(delegate { provider.Insert(NewUser(1, "Second")); });
 		}
-
-		private static int[] Ids(TList<SystemUser> users)
-		{
-			int[] ids = new int[users.Count];
-			for(int i = 0; i < ids.Length; i++)
-				ids[i] = users[i].SystemUserId;
-			return ids;
-		}
 	}
 }
