@@ -1,5 +1,6 @@
 // Stand-in for System.Data.SqlClient.SqlBulkCopy and SqlBulkCopyOptions (SQL Server is not available here):
-// writes a DataTable's rows into the destination table with PostgreSQL's binary COPY, inside the transaction when one is given.
+// writes a DataTable's rows into the destination table with PostgreSQL's binary COPY, inside the transaction when one is given;
+// a connection of its own stays open until Close.
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using Npgsql;
@@ -30,6 +31,7 @@ namespace System.Data.SqlClient
 
 		private SqlConnection connection;
 		private string connectionString;
+		private NpgsqlConnection ownConnection;
 		private NameValueCollection columnMappings = new NameValueCollection();
 
 		/// <summary>
@@ -71,38 +73,39 @@ namespace System.Data.SqlClient
 		/// </summary>
 		public void WriteToServer(DataTable table)
 		{
-			NpgsqlConnection target = this.connection != null ? this.connection.Connection : new NpgsqlConnection(this.connectionString);
-			try
+			NpgsqlConnection target = this.connection != null ? this.connection.Connection : this.ownConnection = this.ownConnection ?? new NpgsqlConnection(this.connectionString);
+			if(target.State != ConnectionState.Open)
+				target.Open();
+			string[] destinations = new string[this.columnMappings.Count];
+			for(int i = 0; i < destinations.Length; i++)
+				destinations[i] = this.columnMappings[i];
+			string copy = "COPY " + DestinationTableName + " (" + string.Join(", ", destinations) + ") FROM STDIN (FORMAT BINARY)";
+			using(NpgsqlBinaryImporter importer = target.BeginBinaryImport(copy))
 			{
-				if(target.State != ConnectionState.Open)
-					target.Open();
-				string[] destinations = new string[this.columnMappings.Count];
-				for(int i = 0; i < destinations.Length; i++)
-					destinations[i] = this.columnMappings[i];
-				string copy = "COPY " + DestinationTableName + " (" + string.Join(", ", destinations) + ") FROM STDIN (FORMAT BINARY)";
-				using(NpgsqlBinaryImporter importer = target.BeginBinaryImport(copy))
+				importer.Timeout = TimeSpan.FromSeconds(BulkCopyTimeout);
+				foreach(DataRow row in table.Rows)
 				{
-					importer.Timeout = TimeSpan.FromSeconds(BulkCopyTimeout);
-					foreach(DataRow row in table.Rows)
+					importer.StartRow();
+					foreach(string source in this.columnMappings.AllKeys)
 					{
-						importer.StartRow();
-						foreach(string source in this.columnMappings.AllKeys)
-						{
-							object value = row[source];
-							if(value == DBNull.Value)
-								importer.WriteNull();
-							else
-								importer.Write(value, types[table.Columns[source].DataType]);
-						}
+						object value = row[source];
+						if(value == DBNull.Value)
+							importer.WriteNull();
+						else
+							importer.Write(value, types[table.Columns[source].DataType]);
 					}
-					importer.Complete();
 				}
+				importer.Complete();
 			}
-			finally
-			{
-				if(this.connection == null)
-					target.Dispose();
-			}
+		}
+
+		/// <summary>
+		/// Closes the connection of its own; a transaction's connection stays open.
+		/// </summary>
+		public void Close()
+		{
+			if(this.ownConnection != null)
+				this.ownConnection.Dispose();
 		}
 	}
 }

@@ -791,7 +791,14 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 				dt.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(dt);			
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			foreach (Activity entity in entities)
 			{
