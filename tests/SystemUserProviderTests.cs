@@ -105,6 +105,9 @@ namespace TalleTo.TelmeNia.Tests
 			Assert.Equal(new int[] { 2, 3 }, Ids(provider.Find("LastName = 'Jones' OR SystemUserId = 3")));
 			Assert.Empty(provider.Find("LastName = 'Smith'; DELETE FROM SystemUser"));
 			Assert.Throws<ArgumentException>(delegate { provider.Find("Unknown = 1"); });
+
+			provider.Insert(NewUser(4, "ORLANDO"));
+			Assert.Equal(new int[] { 4 }, Ids(provider.Find("LastName = 'ORLANDO' AND BusinessUnitId = 20")));
 		}
 
 		[Fact]

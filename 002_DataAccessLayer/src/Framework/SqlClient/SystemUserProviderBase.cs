@@ -148,7 +148,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.wsp_SystemUser_Find", _useStoredProcedure);
 			
 			bool SearchUsingOR = false;
-			if (whereClause.IndexOf("OR") > 0)
+			if (whereClause.IndexOf(" OR ") > 0)
 				SearchUsingOR = true;
             
             // for executing in safe mode
@@ -243,7 +243,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 
 			// parse the where clause
 			//Replace AND OR as | temporarily, then parse the where clause
-			whereClause = whereClause.Replace("AND","|").Replace("OR","|");
+			whereClause = whereClause.Replace(" AND ","|").Replace(" OR ","|");
 			string[] parts = whereClause.Split('|');
 			char[] charr = {'='};
 			char[] charr1 = {'\''};
