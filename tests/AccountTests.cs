@@ -111,6 +111,9 @@ namespace TalleTo.TelmeNia.Tests
 			Assert.Equal(new int[] { 4 }, Ids(provider.Find("OwningUserName = 'Owner 4'")));
 			Assert.Equal(new int[] { 2, 4 }, Ids(provider.Find("OwningUser = 7 AND DoNotPhone = true")));
 			Assert.Equal(new int[] { 1, 5 }, Ids(provider.Find("Name = 'D' OR OwningUserName = 'Owner 5'")));
+
+			provider.Insert(NewAccount(6, "PORTLAND", "Owner 6"));
+			Assert.Equal(new int[] { 6 }, Ids(provider.Find("Name = 'PORTLAND' AND DoNotPhone = true")));
 		}
 
 		[Fact]

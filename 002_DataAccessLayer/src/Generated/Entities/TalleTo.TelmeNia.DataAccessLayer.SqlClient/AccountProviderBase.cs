@@ -38,7 +38,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 
 			// Create the Command parameters
 			bool searchUsingOR = false;
-			if (whereClause.IndexOf("OR") > 0) searchUsingOR = true;
+			if (whereClause.IndexOf(" OR ") > 0) searchUsingOR = true;
 
 			#region Prevent PreCompile
 			database.AddInParameter(dbCommand, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
@@ -161,8 +161,8 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 			database.AddInParameter(dbCommand, "@StateCode", DbType.Int32, (System.DBNull.Value == System.DBNull.Value) ? System.DBNull.Value : (System.Object)(System.DBNull.Value));
 			#endregion
 
-			whereClause = whereClause.Replace("AND", "|");
-			whereClause = whereClause.Replace("OR", "|");
+			whereClause = whereClause.Replace(" AND ", "|");
+			whereClause = whereClause.Replace(" OR ", "|");
 			string[] whereClauses=whereClause.Split('|');
 			char[] Equalsep = { '=' };
 			char[] Quotesep = { '\'' };
