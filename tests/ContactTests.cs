@@ -108,6 +108,9 @@ namespace TalleTo.TelmeNia.Tests
 
 			Assert.Equal(new int[] { 2, 4 }, Ids(provider.Find("GenderCodeName = 'Female' AND AnnualIncome = 56000.25")));
 			Assert.Equal(new int[] { 1, 4 }, Ids(provider.Find("LastName = 'A' OR ContactId = 1")));
+
+			provider.Insert(NewContact(6, "ORR"));
+			Assert.Equal(new int[] { 6 }, Ids(provider.Find("LastName = 'ORR' AND GenderCodeName = 'Female'")));
 		}
 
 		[Fact]

@@ -37,7 +37,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 			DbCommand dbCommand = StoredProcedureProvider.GetCommandWrapper(database, "dbo.wsp_Contact_Find", this._useStoredProcedure);
 			bool searchUsingOR = false;
 			
-			if(whereClause.IndexOf("OR") > 0)
+			if(whereClause.IndexOf(" OR ") > 0)
 				searchUsingOR = true;					
 			
 			database.AddInParameter(dbCommand, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
@@ -311,7 +311,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 			
 			database.AddInParameter(dbCommand, "@StateCode", DbType.Int32, DBNull.Value);
 			
-			whereClause = whereClause.Replace("AND", "|").Replace("OR", "|");
+			whereClause = whereClause.Replace(" AND ", " | ").Replace(" OR ", " | ");
 			string[] tokens = whereClause.Split('|');
 
 			char[] equalsToken = new Char[] { '=' };
