@@ -729,7 +729,14 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 				table.Rows.Add(row);
 			}
 			
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Mark the entities as non-dirty since the insert method should reset the flags.
 			foreach(Contact entity in entities)
