@@ -659,7 +659,14 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 			#endregion
 			
 			// write the DataTable records to the DataSource
-			bulkCopy.WriteToServer(myTable);
+			try
+			{
+				bulkCopy.WriteToServer(myTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			#region Update Id property and store in EntityTrackingKey
 			
