@@ -101,6 +101,9 @@ namespace TalleTo.TelmeNia.Tests
 
 			Assert.Equal(new int[] { 4 }, Ids(provider.Find("ActivityTypeCode = 4200 AND Subject = 'A'")));
 			Assert.Equal(new int[] { 2, 4 }, Ids(provider.Find("Subject = 'B' OR ActivityId = 4")));
+
+			provider.Insert(NewActivity(6, "ORDER"));
+			Assert.Equal(new int[] { 6 }, Ids(provider.Find("Subject = 'ORDER' AND ActivityTypeCode = 4200")));
 		}
 
 		[Fact]

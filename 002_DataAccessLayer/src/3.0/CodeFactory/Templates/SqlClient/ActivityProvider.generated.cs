@@ -146,7 +146,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.wsp_Activity_Find", _useStoredProcedure);
 			bool searchUsingOR = false;
-			if (whereClause.IndexOf("OR") > 0)
+			if (whereClause.IndexOf(" OR ") > 0)
 				searchUsingOR = true;
 				
 			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
@@ -199,7 +199,7 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 			database.AddInParameter(commandWrapper, "@StatusCode", DbType.Int32, System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@StateCode", DbType.Int32, System.DBNull.Value);
 			
-			whereClause = whereClause.Replace("AND", "|").Replace("OR", "|");
+			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			string[] statements = whereClause.Split('|');
 			char[] splitter = { '=' };
 			char[] splitter2 = { '\'' };
