@@ -1448,7 +1448,14 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 				dataTable.Rows.Add(dataRow);
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (SystemUser entity in entities)
 			{				
