@@ -27,7 +27,7 @@ namespace TalleTo.TelmeNia.Entities
 		}
 
 		[NonSerialized]
-		private System.EventHandler h;
+		private System.EventHandler disposed;
 
 		///<summary>
 		/// Dispose event of dynamic entity.
@@ -35,9 +35,9 @@ namespace TalleTo.TelmeNia.Entities
 		public event System.EventHandler Disposed
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { h += value; }
+			add { disposed += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { h -= value; }
+			remove { disposed -= value; }
 		}
 
 
@@ -57,7 +57,7 @@ namespace TalleTo.TelmeNia.Entities
         {
 		    if (disposing) 
             {
-                System.EventHandler handler = h;
+                System.EventHandler handler = disposed;
                 if (handler != null) handler(this, EventArgs.Empty);
             }
 

@@ -17,12 +17,12 @@ namespace TalleTo.TelmeNia.Entities
 		}
 		
 		[NonSerialized]
-		private EventHandler p;
+		private EventHandler disposed;
 
 		public event EventHandler Disposed
 		{
-			add { p+=value; }
-			remove { p-=value; }
+			add { disposed+=value; }
+			remove { disposed-=value; }
 		}
 		#endregion
 		
@@ -37,7 +37,7 @@ namespace TalleTo.TelmeNia.Entities
 		{
 			if (disposing)
 			{
-				EventHandler handler = p;
+				EventHandler handler = disposed;
 				if (handler != null) handler(this, EventArgs.Empty);
 			}
 		}

@@ -312,7 +312,7 @@ namespace TalleTo.TelmeNia.Entities
 
 		#region Convenience Methods
 		[NonSerialized]
-		private CancelAddNewEventHandler n;
+		private CancelAddNewEventHandler cancelAddNew;
 
 		/// <summary>
 		/// The CancelAddNewHander Event is included for Data Provider layer compatibility.
@@ -320,9 +320,9 @@ namespace TalleTo.TelmeNia.Entities
 		public event CancelAddNewEventHandler CancelAddNew
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add { n += value; }
+			add { cancelAddNew += value; }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove { n -= value; }
+			remove { cancelAddNew -= value; }
 		}
 
 		/// <summary>
@@ -330,7 +330,7 @@ namespace TalleTo.TelmeNia.Entities
 		/// </summary>
 		public void OnCancelAddNew()
 		{
-			CancelAddNewEventHandler handler = n;
+			CancelAddNewEventHandler handler = cancelAddNew;
 			if (handler != null)
 			{
 				handler(this, EventArgs.Empty);
