@@ -245,531 +245,531 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 			//Replace AND OR as | temporarily, then parse the where clause
 			whereClause = whereClause.Replace(" AND ","|").Replace(" OR ","|");
 			string[] parts = whereClause.Split('|');
-			char[] charr = {'='};
-			char[] charr1 = {'\''};
+			char[] equalsSign = {'='};
+			char[] quote = {'\''};
 			
 			foreach (string x in parts)
 			{
 					
 				if (x.Trim().StartsWith("SystemUserId"))
 				{
-					database.SetParameterValue(commandWrapper,"@SystemUserId", x.Replace("SystemUserId", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@SystemUserId", x.Replace("SystemUserId", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("TerritoryId") && !x.Trim().StartsWith("TerritoryIdName"))
 				{
-					database.SetParameterValue(commandWrapper,"@TerritoryId", x.Replace("TerritoryId", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@TerritoryId", x.Replace("TerritoryId", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("OrganizationId") && !x.Trim().StartsWith("OrganizationIdName"))
 				{
-					database.SetParameterValue(commandWrapper,"@OrganizationId", x.Replace("OrganizationId", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@OrganizationId", x.Replace("OrganizationId", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("BusinessUnitId") && !x.Trim().StartsWith("BusinessUnitIdName"))
 				{
-					database.SetParameterValue(commandWrapper,"@BusinessUnitId", x.Replace("BusinessUnitId", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@BusinessUnitId", x.Replace("BusinessUnitId", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("ParentSystemUserId") && !x.Trim().StartsWith("ParentSystemUserIdName"))
 				{
-					database.SetParameterValue(commandWrapper,"@ParentSystemUserId", x.Replace("ParentSystemUserId", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@ParentSystemUserId", x.Replace("ParentSystemUserId", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("FirstName"))
 				{
-					database.SetParameterValue(commandWrapper,"@FirstName", x.Replace("FirstName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@FirstName", x.Replace("FirstName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Salutation"))
 				{
-					database.SetParameterValue(commandWrapper,"@Salutation", x.Replace("Salutation", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Salutation", x.Replace("Salutation", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("MiddleName"))
 				{
-					database.SetParameterValue(commandWrapper,"@MiddleName", x.Replace("MiddleName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@MiddleName", x.Replace("MiddleName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("LastName"))
 				{
-					database.SetParameterValue(commandWrapper,"@LastName", x.Replace("LastName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@LastName", x.Replace("LastName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("PersonalEMailAddress"))
 				{
-					database.SetParameterValue(commandWrapper,"@PersonalEMailAddress", x.Replace("PersonalEMailAddress", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@PersonalEMailAddress", x.Replace("PersonalEMailAddress", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("FullName"))
 				{
-					database.SetParameterValue(commandWrapper,"@FullName", x.Replace("FullName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@FullName", x.Replace("FullName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("NickName"))
 				{
-					database.SetParameterValue(commandWrapper,"@NickName", x.Replace("NickName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@NickName", x.Replace("NickName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Title"))
 				{
-					database.SetParameterValue(commandWrapper,"@Title", x.Replace("Title", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Title", x.Replace("Title", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("InternalEMailAddress"))
 				{
-					database.SetParameterValue(commandWrapper,"@InternalEMailAddress", x.Replace("InternalEMailAddress", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@InternalEMailAddress", x.Replace("InternalEMailAddress", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("JobTitle"))
 				{
-					database.SetParameterValue(commandWrapper,"@JobTitle", x.Replace("JobTitle", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@JobTitle", x.Replace("JobTitle", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("MobileAlertEMail"))
 				{
-					database.SetParameterValue(commandWrapper,"@MobileAlertEMail", x.Replace("MobileAlertEMail", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@MobileAlertEMail", x.Replace("MobileAlertEMail", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("PreferredEmailCode") && !x.Trim().StartsWith("PreferredEmailCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@PreferredEmailCode", x.Replace("PreferredEmailCode", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@PreferredEmailCode", x.Replace("PreferredEmailCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("PreferredEmailCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@PreferredEmailCodeName", x.Replace("PreferredEmailCodeName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@PreferredEmailCodeName", x.Replace("PreferredEmailCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("HomePhone"))
 				{
-					database.SetParameterValue(commandWrapper,"@HomePhone", x.Replace("HomePhone", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@HomePhone", x.Replace("HomePhone", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("MobilePhone"))
 				{
-					database.SetParameterValue(commandWrapper,"@MobilePhone", x.Replace("MobilePhone", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@MobilePhone", x.Replace("MobilePhone", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("PreferredPhoneCode") && !x.Trim().StartsWith("PreferredPhoneCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@PreferredPhoneCode", x.Replace("PreferredPhoneCode", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@PreferredPhoneCode", x.Replace("PreferredPhoneCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("PreferredPhoneCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@PreferredPhoneCodeName", x.Replace("PreferredPhoneCodeName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@PreferredPhoneCodeName", x.Replace("PreferredPhoneCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("PreferredAddressCode") && !x.Trim().StartsWith("PreferredAddressCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@PreferredAddressCode", x.Replace("PreferredAddressCode", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@PreferredAddressCode", x.Replace("PreferredAddressCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("PreferredAddressCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@PreferredAddressCodeName", x.Replace("PreferredAddressCodeName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@PreferredAddressCodeName", x.Replace("PreferredAddressCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("PhotoUrl"))
 				{
-					database.SetParameterValue(commandWrapper,"@PhotoUrl", x.Replace("PhotoUrl", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@PhotoUrl", x.Replace("PhotoUrl", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("DomainName"))
 				{
-					database.SetParameterValue(commandWrapper,"@DomainName", x.Replace("DomainName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@DomainName", x.Replace("DomainName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("PassportLo"))
 				{
-					database.SetParameterValue(commandWrapper,"@PassportLo", x.Replace("PassportLo", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@PassportLo", x.Replace("PassportLo", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("PassportHi"))
 				{
-					database.SetParameterValue(commandWrapper,"@PassportHi", x.Replace("PassportHi", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@PassportHi", x.Replace("PassportHi", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("DisabledReason"))
 				{
-					database.SetParameterValue(commandWrapper,"@DisabledReason", x.Replace("DisabledReason", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@DisabledReason", x.Replace("DisabledReason", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("EmployeeId"))
 				{
-					database.SetParameterValue(commandWrapper,"@EmployeeId", x.Replace("EmployeeId", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@EmployeeId", x.Replace("EmployeeId", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("IsDisabled"))
 				{
-					database.SetParameterValue(commandWrapper,"@IsDisabled", x.Replace("IsDisabled", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@IsDisabled", x.Replace("IsDisabled", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("GovernmentId"))
 				{
-					database.SetParameterValue(commandWrapper,"@GovernmentId", x.Replace("GovernmentId", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@GovernmentId", x.Replace("GovernmentId", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("ParentSystemUserIdName"))
 				{
-					database.SetParameterValue(commandWrapper,"@ParentSystemUserIdName", x.Replace("ParentSystemUserIdName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@ParentSystemUserIdName", x.Replace("ParentSystemUserIdName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("TerritoryIdName"))
 				{
-					database.SetParameterValue(commandWrapper,"@TerritoryIdName", x.Replace("TerritoryIdName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@TerritoryIdName", x.Replace("TerritoryIdName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("BusinessUnitIdName"))
 				{
-					database.SetParameterValue(commandWrapper,"@BusinessUnitIdName", x.Replace("BusinessUnitIdName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@BusinessUnitIdName", x.Replace("BusinessUnitIdName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("OrganizationIdName"))
 				{
-					database.SetParameterValue(commandWrapper,"@OrganizationIdName", x.Replace("OrganizationIdName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@OrganizationIdName", x.Replace("OrganizationIdName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_AddressTypeCode") && !x.Trim().StartsWith("Address1_AddressTypeCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_AddressTypeCode", x.Replace("Address1_AddressTypeCode", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_AddressTypeCode", x.Replace("Address1_AddressTypeCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_AddressTypeCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_AddressTypeCodeName", x.Replace("Address1_AddressTypeCodeName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_AddressTypeCodeName", x.Replace("Address1_AddressTypeCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_Name"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_Name", x.Replace("Address1_Name", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_Name", x.Replace("Address1_Name", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_PrimaryContactName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_PrimaryContactName", x.Replace("Address1_PrimaryContactName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_PrimaryContactName", x.Replace("Address1_PrimaryContactName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_Line1"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_Line1", x.Replace("Address1_Line1", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_Line1", x.Replace("Address1_Line1", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_Line2"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_Line2", x.Replace("Address1_Line2", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_Line2", x.Replace("Address1_Line2", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_Line3"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_Line3", x.Replace("Address1_Line3", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_Line3", x.Replace("Address1_Line3", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_City"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_City", x.Replace("Address1_City", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_City", x.Replace("Address1_City", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_StateOrProvince"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_StateOrProvince", x.Replace("Address1_StateOrProvince", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_StateOrProvince", x.Replace("Address1_StateOrProvince", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_County"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_County", x.Replace("Address1_County", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_County", x.Replace("Address1_County", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_Country"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_Country", x.Replace("Address1_Country", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_Country", x.Replace("Address1_Country", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_PostOfficeBox"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_PostOfficeBox", x.Replace("Address1_PostOfficeBox", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_PostOfficeBox", x.Replace("Address1_PostOfficeBox", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_PostalCode"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_PostalCode", x.Replace("Address1_PostalCode", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_PostalCode", x.Replace("Address1_PostalCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_UTCOffset"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_UTCOffset", x.Replace("Address1_UTCOffset", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_UTCOffset", x.Replace("Address1_UTCOffset", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_FreightTermsCode") && !x.Trim().StartsWith("Address1_FreightTermsCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_FreightTermsCode", x.Replace("Address1_FreightTermsCode", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_FreightTermsCode", x.Replace("Address1_FreightTermsCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_FreightTermsCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_FreightTermsCodeName", x.Replace("Address1_FreightTermsCodeName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_FreightTermsCodeName", x.Replace("Address1_FreightTermsCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_UPSZone"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_UPSZone", x.Replace("Address1_UPSZone", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_UPSZone", x.Replace("Address1_UPSZone", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_Latitude"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_Latitude", x.Replace("Address1_Latitude", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_Latitude", x.Replace("Address1_Latitude", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_Telephone1"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_Telephone1", x.Replace("Address1_Telephone1", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_Telephone1", x.Replace("Address1_Telephone1", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_Longitude"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_Longitude", x.Replace("Address1_Longitude", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_Longitude", x.Replace("Address1_Longitude", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_ShippingMethodCode") && !x.Trim().StartsWith("Address1_ShippingMethodCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_ShippingMethodCode", x.Replace("Address1_ShippingMethodCode", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_ShippingMethodCode", x.Replace("Address1_ShippingMethodCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_ShippingMethodCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_ShippingMethodCodeName", x.Replace("Address1_ShippingMethodCodeName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_ShippingMethodCodeName", x.Replace("Address1_ShippingMethodCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_Telephone2"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_Telephone2", x.Replace("Address1_Telephone2", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_Telephone2", x.Replace("Address1_Telephone2", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_Telephone3"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_Telephone3", x.Replace("Address1_Telephone3", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_Telephone3", x.Replace("Address1_Telephone3", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address1_Fax"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address1_Fax", x.Replace("Address1_Fax", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address1_Fax", x.Replace("Address1_Fax", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_AddressTypeCode") && !x.Trim().StartsWith("Address2_AddressTypeCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_AddressTypeCode", x.Replace("Address2_AddressTypeCode", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_AddressTypeCode", x.Replace("Address2_AddressTypeCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_AddressTypeCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_AddressTypeCodeName", x.Replace("Address2_AddressTypeCodeName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_AddressTypeCodeName", x.Replace("Address2_AddressTypeCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_Name"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_Name", x.Replace("Address2_Name", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_Name", x.Replace("Address2_Name", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_PrimaryContactName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_PrimaryContactName", x.Replace("Address2_PrimaryContactName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_PrimaryContactName", x.Replace("Address2_PrimaryContactName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_Line1"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_Line1", x.Replace("Address2_Line1", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_Line1", x.Replace("Address2_Line1", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_Line2"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_Line2", x.Replace("Address2_Line2", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_Line2", x.Replace("Address2_Line2", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_Line3"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_Line3", x.Replace("Address2_Line3", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_Line3", x.Replace("Address2_Line3", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_City"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_City", x.Replace("Address2_City", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_City", x.Replace("Address2_City", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_StateOrProvince"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_StateOrProvince", x.Replace("Address2_StateOrProvince", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_StateOrProvince", x.Replace("Address2_StateOrProvince", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_County"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_County", x.Replace("Address2_County", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_County", x.Replace("Address2_County", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_Country"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_Country", x.Replace("Address2_Country", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_Country", x.Replace("Address2_Country", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_PostOfficeBox"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_PostOfficeBox", x.Replace("Address2_PostOfficeBox", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_PostOfficeBox", x.Replace("Address2_PostOfficeBox", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_PostalCode"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_PostalCode", x.Replace("Address2_PostalCode", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_PostalCode", x.Replace("Address2_PostalCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_UTCOffset"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_UTCOffset", x.Replace("Address2_UTCOffset", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_UTCOffset", x.Replace("Address2_UTCOffset", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_FreightTermsCode") && !x.Trim().StartsWith("Address2_FreightTermsCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_FreightTermsCode", x.Replace("Address2_FreightTermsCode", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_FreightTermsCode", x.Replace("Address2_FreightTermsCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_FreightTermsCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_FreightTermsCodeName", x.Replace("Address2_FreightTermsCodeName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_FreightTermsCodeName", x.Replace("Address2_FreightTermsCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_UPSZone"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_UPSZone", x.Replace("Address2_UPSZone", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_UPSZone", x.Replace("Address2_UPSZone", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_Latitude"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_Latitude", x.Replace("Address2_Latitude", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_Latitude", x.Replace("Address2_Latitude", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_Telephone1"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_Telephone1", x.Replace("Address2_Telephone1", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_Telephone1", x.Replace("Address2_Telephone1", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_Longitude"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_Longitude", x.Replace("Address2_Longitude", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_Longitude", x.Replace("Address2_Longitude", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_ShippingMethodCode") && !x.Trim().StartsWith("Address2_ShippingMethodCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_ShippingMethodCode", x.Replace("Address2_ShippingMethodCode", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_ShippingMethodCode", x.Replace("Address2_ShippingMethodCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_ShippingMethodCodeName"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_ShippingMethodCodeName", x.Replace("Address2_ShippingMethodCodeName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_ShippingMethodCodeName", x.Replace("Address2_ShippingMethodCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_Telephone2"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_Telephone2", x.Replace("Address2_Telephone2", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_Telephone2", x.Replace("Address2_Telephone2", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_Telephone3"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_Telephone3", x.Replace("Address2_Telephone3", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_Telephone3", x.Replace("Address2_Telephone3", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("Address2_Fax"))
 				{
-					database.SetParameterValue(commandWrapper,"@Address2_Fax", x.Replace("Address2_Fax", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@Address2_Fax", x.Replace("Address2_Fax", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 
 				if (x.Trim().StartsWith("SourceUserName"))
 				{
-					database.SetParameterValue(commandWrapper,"@SourceUserName", x.Replace("SourceUserName", "").Trim().TrimStart(charr).Trim().Trim(charr1));
+					database.SetParameterValue(commandWrapper,"@SourceUserName", x.Replace("SourceUserName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 					continue;
 				}
 

@@ -201,202 +201,202 @@ namespace TalleTo.TelmeNia.DataAccessLayer.SqlClient
 			
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			string[] statements = whereClause.Split('|');
-			char[] splitter = { '=' };
-			char[] splitter2 = { '\'' };
+			char[] equalsSign = { '=' };
+			char[] quote = { '\'' };
 			
 			foreach (string statement in statements)
 			{
 				if (statement.Trim().StartsWith("ActivityId"))
 				{
-					database.SetParameterValue(commandWrapper, "@ActivityId", statement.Replace("ActivityId", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ActivityId", statement.Replace("ActivityId", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("NumberOfPages"))
 				{
-					database.SetParameterValue(commandWrapper, "@NumberOfPages", statement.Replace("NumberOfPages", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@NumberOfPages", statement.Replace("NumberOfPages", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("CompetitorId"))
 				{
-					database.SetParameterValue(commandWrapper, "@CompetitorId", statement.Replace("CompetitorId", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@CompetitorId", statement.Replace("CompetitorId", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("CompetitorName"))
 				{
-					database.SetParameterValue(commandWrapper, "@CompetitorName", statement.Replace("CompetitorName", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@CompetitorName", statement.Replace("CompetitorName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("MimeType"))
 				{
-					database.SetParameterValue(commandWrapper, "@MimeType", statement.Replace("MimeType", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@MimeType", statement.Replace("MimeType", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("AllDayEvent"))
 				{
-					database.SetParameterValue(commandWrapper, "@AllDayEvent", statement.Replace("AllDayEvent", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@AllDayEvent", statement.Replace("AllDayEvent", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("DeliveryReceiptRequested"))
 				{
-					database.SetParameterValue(commandWrapper, "@DeliveryReceiptRequested", statement.Replace("DeliveryReceiptRequested", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@DeliveryReceiptRequested", statement.Replace("DeliveryReceiptRequested", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("PercentComplete"))
 				{
-					database.SetParameterValue(commandWrapper, "@PercentComplete", statement.Replace("PercentComplete", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@PercentComplete", statement.Replace("PercentComplete", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ReadReceiptRequested"))
 				{
-					database.SetParameterValue(commandWrapper, "@ReadReceiptRequested", statement.Replace("ReadReceiptRequested", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ReadReceiptRequested", statement.Replace("ReadReceiptRequested", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("Billed"))
 				{
-					database.SetParameterValue(commandWrapper, "@Billed", statement.Replace("Billed", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Billed", statement.Replace("Billed", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("OwningBusinessUnitName"))
 				{
-					database.SetParameterValue(commandWrapper, "@OwningBusinessUnitName", statement.Replace("OwningBusinessUnitName", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@OwningBusinessUnitName", statement.Replace("OwningBusinessUnitName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ObjectName"))
 				{
-					database.SetParameterValue(commandWrapper, "@ObjectName", statement.Replace("ObjectName", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ObjectName", statement.Replace("ObjectName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ActivityTypeCode") && !statement.Trim().StartsWith("ActivityTypeCodeName"))
 				{
-					database.SetParameterValue(commandWrapper, "@ActivityTypeCode", statement.Replace("ActivityTypeCode", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ActivityTypeCode", statement.Replace("ActivityTypeCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ActivityTypeCodeName"))
 				{
-					database.SetParameterValue(commandWrapper, "@ActivityTypeCodeName", statement.Replace("ActivityTypeCodeName", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ActivityTypeCodeName", statement.Replace("ActivityTypeCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ObjectId"))
 				{
-					database.SetParameterValue(commandWrapper, "@ObjectId", statement.Replace("ObjectId", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ObjectId", statement.Replace("ObjectId", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("IsWorkflowCreated"))
 				{
-					database.SetParameterValue(commandWrapper, "@IsWorkflowCreated", statement.Replace("IsWorkflowCreated", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@IsWorkflowCreated", statement.Replace("IsWorkflowCreated", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ObjectTypeCode") && !statement.Trim().StartsWith("ObjectTypeCodeName"))
 				{
-					database.SetParameterValue(commandWrapper, "@ObjectTypeCode", statement.Replace("ObjectTypeCode", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ObjectTypeCode", statement.Replace("ObjectTypeCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ObjectTypeCodeName"))
 				{
-					database.SetParameterValue(commandWrapper, "@ObjectTypeCodeName", statement.Replace("ObjectTypeCodeName", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ObjectTypeCodeName", statement.Replace("ObjectTypeCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("DirectionCode") && !statement.Trim().StartsWith("DirectionCodeName"))
 				{
-					database.SetParameterValue(commandWrapper, "@DirectionCode", statement.Replace("DirectionCode", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@DirectionCode", statement.Replace("DirectionCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("DirectionCodeName"))
 				{
-					database.SetParameterValue(commandWrapper, "@DirectionCodeName", statement.Replace("DirectionCodeName", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@DirectionCodeName", statement.Replace("DirectionCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("IsPrivate"))
 				{
-					database.SetParameterValue(commandWrapper, "@IsPrivate", statement.Replace("IsPrivate", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@IsPrivate", statement.Replace("IsPrivate", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ScheduledDurationMinutes"))
 				{
-					database.SetParameterValue(commandWrapper, "@ScheduledDurationMinutes", statement.Replace("ScheduledDurationMinutes", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ScheduledDurationMinutes", statement.Replace("ScheduledDurationMinutes", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ActualDurationMinutes"))
 				{
-					database.SetParameterValue(commandWrapper, "@ActualDurationMinutes", statement.Replace("ActualDurationMinutes", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ActualDurationMinutes", statement.Replace("ActualDurationMinutes", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("PriorityCode") && !statement.Trim().StartsWith("PriorityCodeName"))
 				{
-					database.SetParameterValue(commandWrapper, "@PriorityCode", statement.Replace("PriorityCode", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@PriorityCode", statement.Replace("PriorityCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("PriorityCodeName"))
 				{
-					database.SetParameterValue(commandWrapper, "@PriorityCodeName", statement.Replace("PriorityCodeName", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@PriorityCodeName", statement.Replace("PriorityCodeName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ScheduledStart"))
 				{
-					database.SetParameterValue(commandWrapper, "@ScheduledStart", statement.Replace("ScheduledStart", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ScheduledStart", statement.Replace("ScheduledStart", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ScheduledEnd"))
 				{
-					database.SetParameterValue(commandWrapper, "@ScheduledEnd", statement.Replace("ScheduledEnd", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ScheduledEnd", statement.Replace("ScheduledEnd", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ActualStart"))
 				{
-					database.SetParameterValue(commandWrapper, "@ActualStart", statement.Replace("ActualStart", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ActualStart", statement.Replace("ActualStart", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ActualEnd"))
 				{
-					database.SetParameterValue(commandWrapper, "@ActualEnd", statement.Replace("ActualEnd", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ActualEnd", statement.Replace("ActualEnd", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("Description"))
 				{
-					database.SetParameterValue(commandWrapper, "@Description", statement.Replace("Description", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Description", statement.Replace("Description", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("Subject"))
 				{
-					database.SetParameterValue(commandWrapper, "@Subject", statement.Replace("Subject", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Subject", statement.Replace("Subject", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ParentActivityId"))
 				{
-					database.SetParameterValue(commandWrapper, "@ParentActivityId", statement.Replace("ParentActivityId", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ParentActivityId", statement.Replace("ParentActivityId", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ActualRevenue"))
 				{
-					database.SetParameterValue(commandWrapper, "@ActualRevenue", statement.Replace("ActualRevenue", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ActualRevenue", statement.Replace("ActualRevenue", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("OwningUser") && !statement.Trim().StartsWith("OwningUserName"))
 				{
-					database.SetParameterValue(commandWrapper, "@OwningUser", statement.Replace("OwningUser", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@OwningUser", statement.Replace("OwningUser", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("OwningUserName"))
 				{
-					database.SetParameterValue(commandWrapper, "@OwningUserName", statement.Replace("OwningUserName", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@OwningUserName", statement.Replace("OwningUserName", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("TimeSpent"))
 				{
-					database.SetParameterValue(commandWrapper, "@TimeSpent", statement.Replace("TimeSpent", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@TimeSpent", statement.Replace("TimeSpent", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("Location"))
 				{
-					database.SetParameterValue(commandWrapper, "@Location", statement.Replace("Location", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Location", statement.Replace("Location", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("QuoteOrOrderNumber"))
 				{
-					database.SetParameterValue(commandWrapper, "@QuoteOrOrderNumber", statement.Replace("QuoteOrOrderNumber", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@QuoteOrOrderNumber", statement.Replace("QuoteOrOrderNumber", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("RevisionNumber"))
 				{
-					database.SetParameterValue(commandWrapper, "@RevisionNumber", statement.Replace("RevisionNumber", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@RevisionNumber", statement.Replace("RevisionNumber", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("Sender"))
 				{
-					database.SetParameterValue(commandWrapper, "@Sender", statement.Replace("Sender", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Sender", statement.Replace("Sender", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("ToRecipients"))
 				{
-					database.SetParameterValue(commandWrapper, "@ToRecipients", statement.Replace("ToRecipients", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@ToRecipients", statement.Replace("ToRecipients", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("Category"))
 				{
-					database.SetParameterValue(commandWrapper, "@Category", statement.Replace("Category", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Category", statement.Replace("Category", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("SubCategory"))
 				{
-					database.SetParameterValue(commandWrapper, "@SubCategory", statement.Replace("SubCategory", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@SubCategory", statement.Replace("SubCategory", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("Misc1"))
 				{
-					database.SetParameterValue(commandWrapper, "@Misc1", statement.Replace("Misc1", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Misc1", statement.Replace("Misc1", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("Misc2"))
 				{
-					database.SetParameterValue(commandWrapper, "@Misc2", statement.Replace("Misc2", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Misc2", statement.Replace("Misc2", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("Misc3"))
 				{
-					database.SetParameterValue(commandWrapper, "@Misc3", statement.Replace("Misc3", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@Misc3", statement.Replace("Misc3", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("StatusCode"))
 				{
-					database.SetParameterValue(commandWrapper, "@StatusCode", statement.Replace("StatusCode", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@StatusCode", statement.Replace("StatusCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else if (statement.Trim().StartsWith("StateCode"))
 				{
-					database.SetParameterValue(commandWrapper, "@StateCode", statement.Replace("StateCode", "").Trim().TrimStart(splitter).Trim().Trim(splitter2));
+					database.SetParameterValue(commandWrapper, "@StateCode", statement.Replace("StateCode", "").Trim().TrimStart(equalsSign).Trim().Trim(quote));
 				}
 				else
 				{
